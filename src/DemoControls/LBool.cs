@@ -34,8 +34,8 @@ namespace DemoControls
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             CreateControl();
-            // Runs for the life of the process, easing the drawn fill toward the thumb position
-            // every 10 ms.
+            // Runs until the control's handle is gone, easing the drawn fill toward the thumb
+            // position every 10 ms. Repaints are posted to the UI thread, which owns the paint state.
             Task.Run(() => { AnimateSlider(); });
         }
 
@@ -387,14 +387,14 @@ namespace DemoControls
                 {
                     var distance = (_fPointValue - _desiredValue) * 0.15f;
                     _desiredValue += distance;
-                    Invalidate();
+                    BeginInvoke((Action)Invalidate);
                 }
 
                 if (_desiredValue > _fPointValue)
                 {
                     var distance = (_fPointValue - _desiredValue) * 0.15f;
                     _desiredValue += distance;
-                    Invalidate();
+                    BeginInvoke((Action)Invalidate);
                 }
             }
         }

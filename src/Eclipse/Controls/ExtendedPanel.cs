@@ -50,6 +50,11 @@ namespace Eclipse.Controls
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            // The parent's background is laid down first: where WS_EX_TRANSPARENT is not honoured, the
+            // tint would otherwise blend over the last frame and build up to solid BackColor.
+            if (Parent != null)
+                InvokePaintBackground(Parent, e);
+
             // Percent to alpha: an opacity of 50 gives 50 * 255 / 100 = 127.
             using (var b = new SolidBrush(Color.FromArgb(_opacity * 255 / 100, this.BackColor)))
             {

@@ -17,6 +17,13 @@ namespace Eclipse_2._0
             // Must run before the first window is created.
             Application.SetCompatibleTextRenderingDefault(false);
 
+            using (var loader = new Loader())
+            {
+                // The main window opens only after "continue to login"; "exit" ends the program.
+                if (loader.ShowDialog() != DialogResult.OK)
+                    return;
+            }
+
             Application.Run(new Main());
         }
     }

@@ -93,6 +93,7 @@ namespace Eclipse_2._0.UI
 			this.guna2Button1.Animated = true;
 			this.guna2Button1.BackColor = System.Drawing.Color.FromArgb(13, 13, 13);
 			this.guna2Button1.BorderRadius = 3;
+			this.guna2Button1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.guna2Button1.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
 			this.guna2Button1.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
 			this.guna2Button1.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -219,6 +220,7 @@ namespace Eclipse_2._0.UI
 			this.btnLogin.Animated = true;
 			this.btnLogin.BackColor = System.Drawing.Color.FromArgb(13, 13, 13);
 			this.btnLogin.BorderRadius = 3;
+			this.btnLogin.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnLogin.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
 			this.btnLogin.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
 			this.btnLogin.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
