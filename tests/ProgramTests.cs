@@ -130,6 +130,32 @@ namespace Tests
         }
 
         [Fact]
+        public void SliderFillFollowsValueAfterOtherSlidersAreDisposed()
+        {
+            // Disposed sliders must hold nothing that keeps a new slider's fill from easing.
+            for (var i = 0; i < 4; i++)
+                new LTrackBar().Dispose();
+
+            using (var form = new Form())
+            using (var bitmap = new Bitmap(200, 10))
+            {
+                var slider = new LTrackBar { Width = 200 };
+                form.Controls.Add(slider);
+                form.Show();
+                slider.LValue = 100;
+                var end = System.DateTime.Now.AddMilliseconds(500);
+                while (System.DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(5);
+                }
+
+                slider.DrawToBitmap(bitmap, new Rectangle(0, 0, 200, 10));
+                Assert.Equal(slider.LSliderColor.ToArgb(), bitmap.GetPixel(150, 5).ToArgb());
+            }
+        }
+
+        [Fact]
         public void SliderKeepsSizeRules()
         {
             using (var slider = new LTrackBar { Width = 200 })

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Eclipse_2._0;
 
@@ -34,9 +33,10 @@ namespace DemoControls
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             CreateControl();
-            // Runs until the control's handle is gone, easing the drawn fill toward the thumb
-            // position every 10 ms. Repaints are posted to the UI thread, which owns the paint state.
-            Task.Run(() => { AnimateSlider(); });
+            // Eases the drawn fill toward the thumb position every 10 ms, on the UI thread that owns
+            // the paint state, until the control is disposed.
+            _animationTimer.Tick += (sender, e) => AnimateSlider();
+            _animationTimer.Start();
         }
 
         public event LValueChangedEventHandler LValueChanged;
@@ -226,6 +226,12 @@ namespace DemoControls
             set => _mouseStatus = value;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _animationTimer.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
@@ -312,6 +318,8 @@ namespace DemoControls
                 e.Graphics.DrawLine(sliderPen, Width / 2f, fCapHalfWidth, Width / 2f, _fPointValue);
             else
                 e.Graphics.DrawLine(sliderPen, Width / 2f, _fPointValue, Width / 2f, Height - fCapHalfWidth);
+            barPen.Dispose();
+            sliderPen.Dispose();
         }
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
@@ -331,6 +339,7 @@ namespace DemoControls
         /// Eased copy of _fPointValue, changed only by AnimateSlider.
         /// </summary>
         private float _desiredValue;
+        private readonly Timer _animationTimer = new Timer { Interval = 10 };
 
         /// <summary>
         /// Maps the mouse position on the main axis to a value and raises LValueChanged. Example:
@@ -344,6 +353,7 @@ namespace DemoControls
                 _fCapWidth = _barSize;
                 _fCapHalfWidth = _barSize / 2f;
             }
+            else _fCapWidth = _fCapHalfWidth = 0;
 
             if (_orientation == Orientation.HorizontalLr)
             {
@@ -380,22 +390,18 @@ namespace DemoControls
         /// </summary>
         private void AnimateSlider()
         {
-            while (true)
+            if (_desiredValue < _fPointValue)
             {
-                Task.Delay(10).Wait();
-                if (_desiredValue < _fPointValue)
-                {
-                    var distance = (_fPointValue - _desiredValue) * 0.15f;
-                    _desiredValue += distance;
-                    BeginInvoke((Action)Invalidate);
-                }
+                var distance = (_fPointValue - _desiredValue) * 0.15f;
+                _desiredValue += distance;
+                Invalidate();
+            }
 
-                if (_desiredValue > _fPointValue)
-                {
-                    var distance = (_fPointValue - _desiredValue) * 0.15f;
-                    _desiredValue += distance;
-                    BeginInvoke((Action)Invalidate);
-                }
+            if (_desiredValue > _fPointValue)
+            {
+                var distance = (_fPointValue - _desiredValue) * 0.15f;
+                _desiredValue += distance;
+                Invalidate();
             }
         }
 
