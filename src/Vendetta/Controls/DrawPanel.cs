@@ -1,4 +1,3 @@
-using System.Windows;
 using System.Windows.Forms;
 
 namespace Vendetta.Controls
