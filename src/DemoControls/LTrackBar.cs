@@ -237,7 +237,7 @@ namespace DemoControls
             _mouseStatus = MouseStatus.Down;
             _mousePoint = e.Location;
             // The value is taken from the press point itself, so a click jumps the thumb there.
-            PPointToValue();
+            PointToValue();
             Invalidate();
         }
 
@@ -260,7 +260,7 @@ namespace DemoControls
             if (_mouseStatus == MouseStatus.Down)
             {
                 _mousePoint = e.Location;
-                PPointToValue();
+                PointToValue();
                 Invalidate();
             }
         }
@@ -276,7 +276,7 @@ namespace DemoControls
             base.OnPaint(e);
             // Rebuilds the thumb position from the clamped value, so the drawing follows _value
             // rather than the raw cursor.
-            PValueToPoint();
+            ValueToPoint();
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
             var barPen = new Pen(_barColor, _barSize);
             var sliderPen = new Pen(_sliderColor, _barSize);
@@ -307,10 +307,10 @@ namespace DemoControls
                 if (_fPointValue > Height - fCapHalfWidth) _fPointValue = Height - fCapHalfWidth;
             }
 
-            // Only the left-to-right fill uses the animated _desiredValue. The other directions
+            // Only the left-to-right fill uses _animatedValue. The other directions
             // draw straight to the target.
             if (_orientation == Orientation.HorizontalLr)
-                e.Graphics.DrawLine(sliderPen, fCapHalfWidth, Height / 2f, _desiredValue, Height / 2f);
+                e.Graphics.DrawLine(sliderPen, fCapHalfWidth, Height / 2f, _animatedValue, Height / 2f);
             else if (_orientation == Orientation.HorizontalRl)
                 e.Graphics.DrawLine(sliderPen, _fPointValue, Height / 2f, Width - fCapHalfWidth, Height / 2f);
             else if (_orientation == Orientation.VerticalTb)
@@ -337,7 +337,7 @@ namespace DemoControls
         /// <summary>
         /// Eased copy of _fPointValue, changed only by AnimateSlider.
         /// </summary>
-        private float _desiredValue;
+        private float _animatedValue;
         private readonly Timer _animationTimer = new Timer { Interval = 10 };
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace DemoControls
         /// left-to-right, width 200, bar 10, range 0 to 100, X = 105 gives (105 - 5) / 190 = 0.526,
         /// which becomes 53. Convert.ToInt32 rounds halves to even.
         /// </summary>
-        private void PPointToValue()
+        private void PointToValue()
         {
             if (_isRound)
             {
@@ -389,26 +389,26 @@ namespace DemoControls
         /// </summary>
         private void AnimateSlider()
         {
-            if (_desiredValue < _fPointValue)
+            if (_animatedValue < _fPointValue)
             {
-                var distance = (_fPointValue - _desiredValue) * 0.15f;
-                _desiredValue += distance;
+                var distance = (_fPointValue - _animatedValue) * 0.15f;
+                _animatedValue += distance;
                 Invalidate();
             }
 
-            if (_desiredValue > _fPointValue)
+            if (_animatedValue > _fPointValue)
             {
-                var distance = (_fPointValue - _desiredValue) * 0.15f;
-                _desiredValue += distance;
+                var distance = (_fPointValue - _animatedValue) * 0.15f;
+                _animatedValue += distance;
                 Invalidate();
             }
         }
 
         /// <summary>
-        /// Inverse of PPointToValue. With range 0 to 100, width 200 and bar 10, value 50 gives X =
+        /// Inverse of PointToValue. With range 0 to 100, width 200 and bar 10, value 50 gives X =
         /// 0.5 * 190 + 5 = 100. Value 25 gives 52.5 left-to-right and 147.5 right-to-left.
         /// </summary>
-        private void PValueToPoint()
+        private void ValueToPoint()
         {
             float fCapHalfWidth = 0;
             float fCapWidth = 0;
