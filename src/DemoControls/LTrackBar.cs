@@ -324,11 +324,10 @@ namespace DemoControls
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             // The caller's thickness is always replaced with _barSize.
-            var barThickness = _barSize;
             if (_orientation == Orientation.HorizontalLr || _orientation == Orientation.HorizontalRl)
-                base.SetBoundsCore(x, y, width, barThickness, specified);
+                base.SetBoundsCore(x, y, width, _barSize, specified);
             else
-                base.SetBoundsCore(x, y, barThickness, height, specified);
+                base.SetBoundsCore(x, y, _barSize, height, specified);
         }
 
         private float _fPointValue;
@@ -356,23 +355,23 @@ namespace DemoControls
 
             if (_orientation == Orientation.HorizontalLr)
             {
-                var d = Convert.ToSingle(_mousePoint.X - _fCapHalfWidth) / (Width - _fCapWidth);
+                var d = (_mousePoint.X - _fCapHalfWidth) / (Width - _fCapWidth);
                 _value = Convert.ToInt32(d * (_maximum - _minimum) + _minimum);
             }
             else if (_orientation == Orientation.HorizontalRl)
             {
                 // Right-to-left and bottom-to-top measure from the far edge.
-                var d = Convert.ToSingle(Width - _mousePoint.X - _fCapHalfWidth) / (Width - _fCapWidth);
+                var d = (Width - _mousePoint.X - _fCapHalfWidth) / (Width - _fCapWidth);
                 _value = Convert.ToInt32(d * (_maximum - _minimum) + _minimum);
             }
             else if (_orientation == Orientation.VerticalTb)
             {
-                var d = Convert.ToSingle(_mousePoint.Y - _fCapHalfWidth) / (Height - _fCapWidth);
+                var d = (_mousePoint.Y - _fCapHalfWidth) / (Height - _fCapWidth);
                 _value = Convert.ToInt32(d * (_maximum - _minimum) + _minimum);
             }
             else
             {
-                var d = Convert.ToSingle(Height - _mousePoint.Y - _fCapHalfWidth) / (Height - _fCapWidth);
+                var d = (Height - _mousePoint.Y - _fCapHalfWidth) / (Height - _fCapWidth);
                 _value = Convert.ToInt32(d * (_maximum - _minimum) + _minimum);
             }
 
@@ -391,15 +390,13 @@ namespace DemoControls
         {
             if (_animatedValue < _fPointValue)
             {
-                var distance = (_fPointValue - _animatedValue) * 0.15f;
-                _animatedValue += distance;
+                _animatedValue += (_fPointValue - _animatedValue) * 0.15f;
                 Invalidate();
             }
 
             if (_animatedValue > _fPointValue)
             {
-                var distance = (_fPointValue - _animatedValue) * 0.15f;
-                _animatedValue += distance;
+                _animatedValue += (_fPointValue - _animatedValue) * 0.15f;
                 Invalidate();
             }
         }
